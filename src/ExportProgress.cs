@@ -146,27 +146,28 @@ namespace TorteVel
                 }
                 string subject = Item(doc, form == "Person" ? "FullName" : "Subject");
                 string from = Item(doc, form == "Person" ? "MailAddress" : "From");
+                string body = Item(doc, "Body");
                 if (Client == null)
                 {
                     if (SplitPST && pst.Size > SplitSize * (SplitUnit == "GB" ? 1L << 30 : 1L << 20))
                     {
                         pst = new PstFile(Path.Combine(Destination, pstName + "_" + ++pstPart + ".pst"));
                     }
-                    pst.AddItem(node.FullPath, form, doc.Created, subject, from, Item(doc, "SendTo"), Item(doc, "Body"));
+                    pst.AddItem(node.FullPath, form, doc.Created, subject, from, Item(doc, "SendTo"), body);
                 }
                 else if (form == "Person")
                 {
-                    Contact contact = new Contact(Client) { DisplayName = subject, Body = Item(doc, "Body") };
+                    Contact contact = new Contact(Client) { DisplayName = subject, Body = body };
                     contact.EmailAddresses[EmailAddressKey.EmailAddress1] = from;
                     contact.Save(folder);
                 }
                 else if (form == "Appointment")
                 {
-                    new Appointment(Client) { Subject = subject, Body = Item(doc, "Body"), Start = doc.Created, End = Convert.ToDateTime(doc.GetItemValue("EndDateTime")[0]) }.Save(folder);
+                    new Appointment(Client) { Subject = subject, Body = body, Start = doc.Created, End = Convert.ToDateTime(doc.GetItemValue("EndDateTime")[0]) }.Save(folder);
                 }
                 else
                 {
-                    EmailMessage mail = new EmailMessage(Client) { Subject = subject, Body = Item(doc, "Body"), From = from };
+                    EmailMessage mail = new EmailMessage(Client) { Subject = subject, Body = body, From = from };
                     foreach (object to in doc.GetItemValue("SendTo"))
                     {
                         mail.ToRecipients.Add(to.ToString());

@@ -24,13 +24,11 @@ namespace TorteVel.Tests
         }
 
         /// <summary>A stand-in NSF with one folder of count mails, each with a body of bodySize characters.</summary>
-        public static string Nsf(string dir, string folder, int count, int bodySize = 10) => Write(Path.Combine(dir, folder + ".nsf"),
-            "<nsf><folder name='" + folder + "'>" + string.Concat(Enumerable.Range(1, count).Select(i =>
-                "<doc Form='Memo' Created='2026-01-01' Subject='Mail " + i + "' From='a' SendTo='b' Body='" + new string('x', bodySize) + "'/>")) + "</folder></nsf>");
-
-        static string Write(string path, string text)
+        public static string Nsf(string dir, string folder, int count, int bodySize = 10)
         {
-            File.WriteAllText(path, text);
+            string path = Path.Combine(dir, folder + ".nsf");
+            File.WriteAllText(path, "<nsf><folder name='" + folder + "'>" + string.Concat(Enumerable.Range(1, count).Select(i =>
+                "<doc Form='Memo' Created='2026-01-01' Subject='Mail " + i + "' From='a' SendTo='b' Body='" + new string('x', bodySize) + "'/>")) + "</folder></nsf>");
             return path;
         }
 
