@@ -47,6 +47,8 @@ namespace TorteVel.Tests
             Assert.Contains("Subject: Project kickoff", File.ReadAllText(Path.Combine(mailbox, "Inbox", "Projects", "1.txt")));
             Assert.Contains("ItemClass: Contact", File.ReadAllText(Path.Combine(mailbox, "Contacts", "1.txt")));
             Assert.False(Directory.Exists(Path.Combine(mailbox, "All")));
+            // The destination box is empty for the cloud targets: nothing is made at the root.
+            Assert.False(Directory.Exists("/Raldenor"));
         }
 
         [Fact]
