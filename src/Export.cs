@@ -122,7 +122,7 @@ namespace TorteVel
             // Disabled while the option, login and progress dialogs run, so a second click cannot
             // start another export. Re-enabled at the end on every path.
             btnExport.Enabled = false;
-            string Export = rbtnExportAll.Checked ? "all" : "selected";
+            string exportMode = rbtnExportAll.Checked ? "all" : "selected";
             // Only PST writes to the destination; for the cloud targets the box is empty.
             if (rbtnPST.Checked)
             {
@@ -134,10 +134,10 @@ namespace TorteVel
 
             if (rbtnPST.Checked)
             {
-                PSTExportOptions pST = new PSTExportOptions(Demo);
-                if (pST.ShowDialog(this) == DialogResult.OK)
+                PSTExportOptions pstOptions = new PSTExportOptions(Demo);
+                if (pstOptions.ShowDialog(this) == DialogResult.OK)
                 {
-                    exp = new ExportProgress(Session, treeViewMail, path, "pst", pST.PSTSplitSize, pST.PSTSplitUnit, cbxDateFilter.Checked, DateFrom.Value, DateTo.Value, Export, pST.Single, cbxLog.Checked, tbxLogPath.Text, pST.SplitPST, cbxExcludeAll.Checked, Demo);
+                    exp = new ExportProgress(Session, treeViewMail, path, "pst", pstOptions.PSTSplitSize, pstOptions.PSTSplitUnit, cbxDateFilter.Checked, DateFrom.Value, DateTo.Value, exportMode, pstOptions.Single, cbxLog.Checked, tbxLogPath.Text, pstOptions.SplitPST, cbxExcludeAll.Checked, Demo);
                 }
             }
             else if (rbtnOffice365.Checked)
@@ -148,7 +148,7 @@ namespace TorteVel
                     OfficeLogin office = new OfficeLogin();
                     if (office.ShowDialog(this) == DialogResult.OK)
                     {
-                        exp = new ExportProgress(Session, office.Client, treeViewMail, "office365", office365.ExportToPrimary, office365.ArchiveName, cbxDateFilter.Checked, DateFrom.Value, DateTo.Value, cbxLog.Checked, tbxLogPath.Text, office365.ContactsOnly, office365.CalendarOnly, Export, cbxExcludeAll.Checked, Demo);
+                        exp = new ExportProgress(Session, office.Client, treeViewMail, "office365", office365.ExportToPrimary, office365.ArchiveName, cbxDateFilter.Checked, DateFrom.Value, DateTo.Value, cbxLog.Checked, tbxLogPath.Text, office365.ContactsOnly, office365.CalendarOnly, exportMode, cbxExcludeAll.Checked, Demo);
                         if (exp.ShowDialog() == DialogResult.OK)
                         {
                             MessageBox.Show("Messages Successfully Migrated To Your Office365 Account!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -167,10 +167,10 @@ namespace TorteVel
                 exchange.Text = "Export to Exchange Server";
                 if (exchange.ShowDialog(this) == DialogResult.OK)
                 {
-                    ExchangeLogin office = new ExchangeLogin();
-                    if (office.ShowDialog(this) == DialogResult.OK)
+                    ExchangeLogin exchangeLogin = new ExchangeLogin();
+                    if (exchangeLogin.ShowDialog(this) == DialogResult.OK)
                     {
-                        exp = new ExportProgress(Session, office.Client, treeViewMail, "exchange", exchange.ExportToPrimary, exchange.ArchiveName, cbxDateFilter.Checked, DateFrom.Value, DateTo.Value, cbxLog.Checked, tbxLogPath.Text, exchange.ContactsOnly, exchange.CalendarOnly, Export, cbxExcludeAll.Checked, Demo);
+                        exp = new ExportProgress(Session, exchangeLogin.Client, treeViewMail, "exchange", exchange.ExportToPrimary, exchange.ArchiveName, cbxDateFilter.Checked, DateFrom.Value, DateTo.Value, cbxLog.Checked, tbxLogPath.Text, exchange.ContactsOnly, exchange.CalendarOnly, exportMode, cbxExcludeAll.Checked, Demo);
                         if (exp.ShowDialog() == DialogResult.OK)
                         {
                             MessageBox.Show("Messages Successfully Migrated To Your Exchange Account!", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
