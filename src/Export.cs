@@ -29,9 +29,9 @@ namespace TorteVel
             treeViewMail.Nodes[0].EnsureVisible();
             // All roots start checked to match "Export All Folders", which the designer sets as
             // the default, with the tree disabled.
-            foreach (var item in treeViewMail.Nodes)
+            foreach (TreeNode item in treeViewMail.Nodes)
             {
-                ((TreeNode)item).Checked = true;
+                item.Checked = true;
             }
             Business = tlli.MyLicense.AllowedFeatures.Contains("Business");
             Enterprize = tlli.MyLicense.AllowedFeatures.Contains("Enterprize");
@@ -200,7 +200,7 @@ namespace TorteVel
         /// </summary>
         void IsNodeSelected(TreeNode Node)
         {
-            if (Node.Checked == true)
+            if (Node.Checked)
             {
                 Selected = true;
             }
@@ -235,17 +235,17 @@ namespace TorteVel
             // the first.
             if (rbtnExportAll.Checked)
             {
-                foreach (var item in treeViewMail.Nodes)
+                foreach (TreeNode item in treeViewMail.Nodes)
                 {
-                    ((TreeNode)item).Checked = true;
+                    item.Checked = true;
                 }
                 treeViewMail.Enabled = false;
             }
             else
             {
-                foreach (var item in treeViewMail.Nodes)
+                foreach (TreeNode item in treeViewMail.Nodes)
                 {
-                    ((TreeNode)item).Checked = false;
+                    item.Checked = false;
                 }
                 treeViewMail.Enabled = true;
             }
@@ -255,9 +255,9 @@ namespace TorteVel
         {
             // Setting a child's Checked raises AfterCheck again for that child, so the state
             // cascades through the whole subtree.
-            foreach (var item in e.Node.Nodes)
+            foreach (TreeNode item in e.Node.Nodes)
             {
-                ((TreeNode)item).Checked = e.Node.Checked;
+                item.Checked = e.Node.Checked;
             }
         }
 
