@@ -123,17 +123,13 @@ namespace TorteVel
             // start another export. Re-enabled at the end on every path.
             btnExport.Enabled = false;
             string exportMode = rbtnExportAll.Checked ? "all" : "selected";
-            // Only PST writes to the destination; for the cloud targets the box is empty.
-            if (rbtnPST.Checked)
-            {
-                Directory.CreateDirectory(DestinationPath.Text + "/Raldenor/");
-            }
             // Output goes under a "Raldenor" subfolder, the name the success message gives.
             string path = DestinationPath.Text + "/Raldenor/";
             ExportProgress exp = null;
 
             if (rbtnPST.Checked)
             {
+                Directory.CreateDirectory(DestinationPath.Text + "/Raldenor/");
                 PSTExportOptions pstOptions = new PSTExportOptions(Demo);
                 if (pstOptions.ShowDialog(this) == DialogResult.OK)
                 {
